@@ -1,0 +1,20 @@
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Runtime.CompilerServices;
+
+namespace Focus.ViewModels
+{
+    public class BaseViewModel : INotifyPropertyChanged
+    {
+        public event PropertyChangedEventHandler PropertyChanged;
+
+        protected bool SetProperty<T>(ref T campo, T valor, [CallerMemberName] string propriedade = null)
+        {
+            if (EqualityComparer<T>.Default.Equals(campo, valor))
+                return false;
+            campo = valor;
+            PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
+            return true;
+        }
+    }
+}
