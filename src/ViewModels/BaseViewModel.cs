@@ -1,4 +1,3 @@
-using System.Collections.Generic;
 using System.ComponentModel;
 using System.Runtime.CompilerServices;
 
@@ -10,7 +9,7 @@ namespace Focus.ViewModels
 
         protected bool SetProperty<T>(ref T campo, T valor, [CallerMemberName] string propriedade = null)
         {
-            if (EqualityComparer<T>.Default.Equals(campo, valor))
+            if (Equals(campo, valor))
                 return false;
             campo = valor;
             PropertyChanged?.Invoke(this, new PropertyChangedEventArgs(propriedade));
