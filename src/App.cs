@@ -7,9 +7,11 @@ namespace Focus
     {
         public App()
         {
-            var device = DependencyService.Get<IDevice>(DependencyFetchTarget.NewInstance);
-            var idDevice = device.GetIdentifier();
-            device.Dispose();
+            string idDevice;
+            using (var device = DependencyService.Get<IDevice>(DependencyFetchTarget.NewInstance))
+            {
+                idDevice = device.GetIdentifier();
+            }
             MainPage = new TabbedPage { Children = { new DashboardPage(), new WebViewPage(idDevice) } };
         }
     }
